@@ -1881,11 +1881,11 @@ namespace samntstloc_
 				// This cast depends on the session entry under the "SessionManager" key holding an
 				// ISessionManager. If that entry is missing, the next line throws, and the catch
 				// below absorbs it.
-				ISessionManager sManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-				IMessage pMessage = sManager.GetMessageObject();
+				ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+				IMessage IMsg = ISManager.GetMessageObject();
 				// The error number, the text and the method label are passed through unchanged.
 				// The last argument is always "5" for every message this class adds.
-				pMessage.AddMessage(sErrNumber,sErrMessage,sMethod,string.Empty,"5");
+				IMsg.AddMessage(sErrNumber,sErrMessage,sMethod,string.Empty,"5");
 			}
 			catch(Exception)
 			{
