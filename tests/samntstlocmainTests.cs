@@ -16,8 +16,8 @@ using Xunit;
 namespace samntstloc_tests
 {
 	/// <summary>
-	/// Calls the callout through IILBO and IIlboCallOut, as the host does, one test a job of
-	/// ../shared/JOBS.md. All in one class, so the tests that set HttpContext.Current run one at a time.
+	/// Calls the callout through IILBO and IIlboCallOut, as the host does, one test for each job
+	/// of the callout. All in one class, so the tests that set HttpContext.Current run one at a time.
 	/// </summary>
 	public class samntstlocmainTests
 	{
